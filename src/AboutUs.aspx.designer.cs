@@ -1,0 +1,7 @@
+namespace VelveBex
+{
+    public partial class AboutUs
+    {
+        protected pic pic1;
+    }
+}

@@ -1,0 +1,35 @@
+namespace VelveBex.Download
+{
+    public partial class HomeoAcute
+    {
+        protected global::VelveBex.UserControls.HomeoAcute link6;
+
+        protected global::System.Web.UI.WebControls.Label Label1;
+
+        protected global::System.Web.UI.WebControls.TextBox txtname;
+
+        protected global::System.Web.UI.WebControls.RequiredFieldValidator rfvname;
+
+        protected global::System.Web.UI.WebControls.Label Label3;
+
+        protected global::System.Web.UI.WebControls.TextBox txtadd;
+
+        protected global::System.Web.UI.WebControls.RequiredFieldValidator rfvadd;
+
+        protected global::System.Web.UI.WebControls.Label Label5;
+
+        protected global::System.Web.UI.WebControls.TextBox txtnum;
+
+        protected global::System.Web.UI.WebControls.RequiredFieldValidator rfvnum;
+
+        protected global::System.Web.UI.WebControls.Label Label7;
+
+        protected global::System.Web.UI.WebControls.TextBox txtemail;
+
+        protected global::System.Web.UI.WebControls.RequiredFieldValidator rfvemail;
+
+        protected global::System.Web.UI.WebControls.Button btnsub;
+
+        protected global::System.Web.UI.WebControls.Button btnreset;
+    }
+}

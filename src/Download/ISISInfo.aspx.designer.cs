@@ -1,0 +1,7 @@
+namespace VelveBex.Download
+{
+    public partial class ISISInfo
+    {
+        protected global::VelveBex.UserControls.ISIS link5;
+    }
+}

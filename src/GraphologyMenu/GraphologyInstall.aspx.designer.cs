@@ -1,0 +1,7 @@
+namespace VelveBex.GraphologyMenu
+{
+    public partial class GraphologyInstall
+    {
+        protected global::VelveBex.UserControls.Graphology link22;
+    }
+}

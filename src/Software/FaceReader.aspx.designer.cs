@@ -1,0 +1,7 @@
+namespace VelveBex.Software
+{
+    public partial class FaceReader
+    {
+        protected global::VelveBex.UserControls.FaceReader link11;
+    }
+}

@@ -1,0 +1,7 @@
+namespace VelveBex.Software
+{
+    public partial class SoftTips
+    {
+        protected global::VelveBex.UserControls.SoftTips link14;
+    }
+}
