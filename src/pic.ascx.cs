@@ -1,0 +1,15 @@
+using System;
+
+namespace VelveBex
+{
+    public partial class pic : System.Web.UI.UserControl
+    {
+        /// <summary>
+        /// Runs each time a host page loads this control; nothing to set up.
+        /// </summary>
+        protected void Page_Load(object sender, EventArgs e)
+        {
+
+        }
+    }
+}
