@@ -1,0 +1,7 @@
+namespace VelveBex.Download
+{
+    public partial class CaseTrackerInfo
+    {
+        protected global::VelveBex.UserControls.CaseTracker link6;
+    }
+}
