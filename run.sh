@@ -15,12 +15,12 @@ rm -f $socket
 (umask 0; exec fastcgi-mono-server4 /applications=/:"$root/src" /socket=unix:$socket) > run/fastcgi.log 2>&1 & pids+=($!)
 nginx -p "$root/" -c nginx.conf & pids+=($!)
 for i in $(seq 180); do
-    curl -sf -o /dev/null http://127.0.0.1:8080/AboutUs.aspx && break
+    [ -S $socket ] && curl -sf -o /dev/null http://127.0.0.1:8080/AboutUs.aspx && break
     sleep 1
 done
 if [ "${1:-}" = test ]; then
     VELVEBEX_DB=$root/run/DataServices.db dotnet test tests/VelveBex.Tests
 else
-    echo "The site is at http://127.0.0.1:8080/AboutUs.aspx; Ctrl-C stops it."
+    echo "The site is at http://127.0.0.1:8080/; Ctrl-C stops it."
     wait
 fi

@@ -43,6 +43,7 @@ public class SiteTests
                     pages.Enqueue(page);
             }
         }
+        // The site map reaches every page but the three Info pages that the forms lead to.
         Assert.Equal(16, seen.Count);
     }
 
