@@ -27,16 +27,22 @@ namespace VelveBex.Download
         protected void btnsub_Click(object sender, EventArgs e)
         {
             con.Open ();
-            // Positional insert: the Form table's columns must run name, address, number, email.
-            string strinsert = "insert into Form values(@name, @add, @num, @email)";
-            SqlCommand cmd = new SqlCommand(strinsert, con);
-            cmd.Parameters.AddWithValue("@name", txtname.Text);
-            cmd.Parameters.AddWithValue("@add", txtadd.Text);
-            cmd.Parameters.AddWithValue("@num", txtnum.Text);
-            cmd.Parameters.AddWithValue("@email", txtemail.Text);
-            cmd.ExecuteNonQuery() ;
-            // Must come before Redirect, which aborts the thread and skips later lines.
-            con.Close ();
+            try
+            {
+                // Positional insert: the Form table's columns must run name, address, number, email.
+                string strinsert = "insert into Form values(@name, @add, @num, @email)";
+                SqlCommand cmd = new SqlCommand(strinsert, con);
+                cmd.Parameters.AddWithValue("@name", txtname.Text);
+                cmd.Parameters.AddWithValue("@add", txtadd.Text);
+                cmd.Parameters.AddWithValue("@num", txtnum.Text);
+                cmd.Parameters.AddWithValue("@email", txtemail.Text);
+                cmd.ExecuteNonQuery() ;
+            }
+            finally
+            {
+                // Must come before Redirect, which aborts the thread and skips later lines.
+                con.Close ();
+            }
             Response.Redirect ("CaseTrackerInfo.aspx");
         }
 

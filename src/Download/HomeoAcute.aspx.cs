@@ -24,18 +24,26 @@ namespace VelveBex.Download
 
         protected void btnsub_Click(object sender, EventArgs e)
         {
+            if (!Page.IsValid)
+                return;
             con.Open ();
-            // Values are positional, so the Form table's columns must be in name, address, number,
-            // email order.
-            string strinsert = "insert into Form values(@name, @add, @num, @email)";
-            SqlCommand cmd = new SqlCommand(strinsert, con);
-            cmd.Parameters.AddWithValue("@name", txtname.Text);
-            cmd.Parameters.AddWithValue("@add", txtadd.Text);
-            cmd.Parameters.AddWithValue("@num", txtnum.Text);
-            cmd.Parameters.AddWithValue("@email", txtemail.Text);
-            cmd.ExecuteNonQuery() ;
-            // Close before Redirect, which ends the response by aborting the thread.
-            con.Close ();
+            try
+            {
+                // Values are positional, so the Form table's columns must be in name, address, number,
+                // email order.
+                string strinsert = "insert into Form values(@name, @add, @num, @email)";
+                SqlCommand cmd = new SqlCommand(strinsert, con);
+                cmd.Parameters.AddWithValue("@name", txtname.Text);
+                cmd.Parameters.AddWithValue("@add", txtadd.Text);
+                cmd.Parameters.AddWithValue("@num", txtnum.Text);
+                cmd.Parameters.AddWithValue("@email", txtemail.Text);
+                cmd.ExecuteNonQuery() ;
+            }
+            finally
+            {
+                // Close before Redirect, which ends the response by aborting the thread.
+                con.Close ();
+            }
             Response.Redirect ("HomeoAcuteInfo.aspx");
         }
 
